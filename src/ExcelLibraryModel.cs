@@ -1,0 +1,7 @@
+namespace Dial.ExcelLibrary.Modeling
+{
+    public class ExcelLibraryModel
+    {
+        public string FilePath { get; set; }
+    }
+}
